@@ -19,7 +19,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// Preserve attribute as well as the class.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         [Preserve]
         public static void TMPro_TMP_Text_op_Implicit()
