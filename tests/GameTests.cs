@@ -51,28 +51,22 @@ public class GameTests
         Assert.Equal("Menu", Scene);
     }
 
-    [Fact]
-    public void ARightAnswerOpensTheWayAndScoresAPoint()
+    [Theory]
+    [InlineData("answer_true", "Ответ верный. Проходите дальше", 1)]
+    [InlineData("answer_false", "Ответ неверный. Проходите дальше", 0)]
+    public void AnAnswerOpensTheWayAndOnlyARightOneScoresAPoint(string button, string answer, int points)
     {
         Start("LVL_1");
-        Find("answer_true").SendMessage("OnCollisionEnter2D", Engine.Collision(Find("trap")));
+        Find(button).SendMessage("OnCollisionEnter2D", Engine.Collision(Find("trap")));
         Assert.True(Find("lvl").activeSelf);
 
-        Run("touch answer_true");
-        AssertWayOpened("answer_true", "Ответ верный. Проходите дальше");
-        Assert.Equal(1, ScoreHolder.correctAnswersCount);
-    }
-
-    [Fact]
-    public void AWrongAnswerOpensTheWayWithoutAPoint()
-    {
-        Start("LVL_1");
-        Find("answer_false").SendMessage("OnCollisionEnter2D", Engine.Collision(Find("trap")));
-        Assert.True(Find("lvl").activeSelf);
-
-        Run("touch answer_false");
-        AssertWayOpened("answer_false", "Ответ неверный. Проходите дальше");
-        Assert.Equal(0, ScoreHolder.correctAnswersCount);
+        Run("touch " + button);
+        Assert.False(Find("lvl").activeSelf);
+        Assert.True(Find("ground").activeSelf);
+        Assert.True(Find("door").activeSelf);
+        Assert.Equal("active_button", Find(button).GetComponent<SpriteRenderer>().sprite.name);
+        Assert.Equal(answer, Find("answer").GetComponent<TMP_Text>().text);
+        Assert.Equal(points, ScoreHolder.correctAnswersCount);
     }
 
     [Fact]
@@ -248,13 +242,4 @@ public class GameTests
     private static int Count(string name) => SceneManager.GetActiveScene().GetRootGameObjects().Count(o => o.name == name);
 
     private static IEnumerable<Transform> Descendants(Transform parent) => parent.Cast<Transform>().SelectMany(child => Descendants(child).Prepend(child));
-
-    private void AssertWayOpened(string button, string answer)
-    {
-        Assert.False(Find("lvl").activeSelf);
-        Assert.True(Find("ground").activeSelf);
-        Assert.True(Find("door").activeSelf);
-        Assert.Equal("active_button", Find(button).GetComponent<SpriteRenderer>().sprite.name);
-        Assert.Equal(answer, Find("answer").GetComponent<TMP_Text>().text);
-    }
 }
