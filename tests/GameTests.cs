@@ -13,7 +13,8 @@ using Xunit;
 /// <summary>
 /// Each job of the game, driven through the start program's scenes and typed commands. In the
 /// levels, gun fires first 1 s in and gun_up 2 s in, each every 2 s after; the trap switches off
-/// after 2 s and on after 4 s. A scene's scripts start in the first frame after it loads.
+/// after 2 s and on after 4 s. A scene that loads runs its first frame, its scripts' Start
+/// included, before the command that loaded it returns.
 /// </summary>
 public class GameTests
 {
@@ -90,7 +91,6 @@ public class GameTests
         {
             Run(level % 3 == 0 ? "touch answer_false" : "touch answer_true", "enter door");
         }
-        Run("wait 0.02");
         Assert.Equal("Final", Scene);
         Assert.Equal("Количество правельных ответов 6 из 9", Find("score").GetComponent<TMP_Text>().text);
 
@@ -122,13 +122,13 @@ public class GameTests
         Run("wait 0.98");
         Assert.Equal(0, Count("bullet(Clone)"));
 
-        Run("wait 0.04");
+        Run("wait 0.02");
         Assert.Equal(1, Count("bullet(Clone)"));
         Assert.Equal(Find("gun").GetComponent<Gun>().firePoint.position, Find("bullet(Clone)").transform.position);
 
-        Run("wait 1.96");
+        Run("wait 1.98");
         Assert.Equal(1, Count("bullet(Clone)"));
-        Run("wait 0.04");
+        Run("wait 0.02");
         Assert.Equal(2, Count("bullet(Clone)"));
     }
 
@@ -177,10 +177,6 @@ public class GameTests
     {
         Start("LVL_7");
         var trap = Find("trap");
-        trap.SetActive(false);
-        Run("wait 0.02");
-        Assert.True(trap.activeSelf);
-
         Run("wait 1.98");
         Assert.True(trap.activeSelf);
         Run("wait 0.04");
@@ -197,11 +193,13 @@ public class GameTests
     {
         Start("LVL_1");
         var level = Find("LVL_1").transform;
-        var before = Descendants(level).Select(t => (transform: t, position: t.localPosition, scale: t.localScale)).ToList();
-        Assert.Contains(before, b => b.transform.parent != level && b.position.z != 0f);
+        var before = Descendants(level).Select(t => (position: t.localPosition, scale: t.localScale)).ToList();
+        Assert.Contains(Descendants(level), t => t.parent != level && t.localPosition.z != 0f);
 
-        Run("screen 1280 1080");
-        foreach (var (transform, position, scale) in before)
+        Run("screen 1280 1080", "touch spike");
+        var after = Descendants(Find("LVL_1").transform).ToList();
+        Assert.Equal(before.Count, after.Count);
+        foreach (var ((position, scale), transform) in before.Zip(after))
         {
             Assert.Equal(scale.x * 2f / 3f, transform.localScale.x, 4);
             Assert.Equal(scale.y * 2f / 3f, transform.localScale.y, 4);

@@ -27,6 +27,7 @@ public class Play
     private readonly GameObject bulletUpPrefab = Engine.Prefab("bullet_up");
     private readonly Sprite buttonSprite = new Sprite { name = "button" };
     private readonly Sprite activeButtonSprite = new Sprite { name = "active_button" };
+    private bool loaded;
 
     /// <summary>
     /// dotnet run --project examples/Play [SCENE]: starts in SCENE, Menu by default, and reads one
@@ -50,7 +51,7 @@ public class Play
         Engine.BuildList = BuildList;
         bulletPrefab.AddComponent<bullet>();
         bulletUpPrefab.AddComponent<bullet_up>();
-        SceneManager.sceneLoaded += (scene, mode) => Build(scene.name);
+        SceneManager.sceneLoaded += (scene, mode) => { Build(scene.name); loaded = true; };
         Application.quitting += () => Quit = true;
     }
 
@@ -63,6 +64,7 @@ public class Play
     {
         SceneManager.LoadScene(scene);
         Engine.Frame(0f);
+        Frames(0);
         if (SceneManager.GetActiveScene().name == null) return false;
         Print();
         return true;
@@ -106,11 +108,21 @@ public class Play
             output.WriteLine("The game has quit.");
             return;
         }
-        for (int i = 0; i < frames; i++)
+        Frames(frames);
+        Print();
+    }
+
+    /// <summary>
+    /// Runs count frames, and where the last one ends with a scene load, the new scene's first frame
+    /// too (its Start, then its Update), as Unity runs it before the scene is first drawn.
+    /// </summary>
+    private void Frames(int count)
+    {
+        for (int i = 0; i < count || loaded; i++)
         {
+            loaded = false;
             Engine.Frame(FrameTime);
         }
-        Print();
     }
 
     /// <summary>
