@@ -11,8 +11,8 @@ public class Answer_true : MonoBehaviour
     public bool active;
 
     /// <summary>
-    /// This does the same as the wrong-answer button, and also adds one point to ScoreHolder when
-    /// the player lands on it.
+    /// This does the same as the wrong-answer button, and also adds one point to ScoreHolder the
+    /// first time the player lands on it.
     /// </summary>
     private void OnCollisionEnter2D(Collision2D collision)
     {
@@ -23,10 +23,10 @@ public class Answer_true : MonoBehaviour
             gameObject.GetComponent<SpriteRenderer>().sprite = active_button;
             door.SetActive(true);
             answer.SetText("Ответ верный. Проходите дальше");
-            active = true;
 
-            if (active)
+            if (!active)
             {
+                   active = true;
                    ScoreHolder.AddCorrectAnswer();
             }
         }

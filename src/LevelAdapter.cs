@@ -30,8 +30,8 @@ public class LevelAdapter : MonoBehaviour
     }
 
     /// <summary>
-    /// This visits every descendant. Only x and y of each position are scaled, and z stays as it
-    /// is.
+    /// This visits each direct child; nested objects follow their parent's scale. Only x and y of
+    /// each position are scaled, and z stays as it is.
     /// </summary>
     private void ApplyScaleAndPosition(Transform parent, float scaleFactor)
     {
@@ -45,9 +45,6 @@ public class LevelAdapter : MonoBehaviour
             position.x *= scaleFactor;
             position.y *= scaleFactor;
             child.localPosition = position;
-
-            // Рекурсивно применяем масштаб к вложенным объектам
-            ApplyScaleAndPosition(child, scaleFactor);
         }
     }
 }

@@ -4,11 +4,14 @@ using UnityEngine.SceneManagement;
 public class spike : MonoBehaviour
 {
     /// <summary>
-    /// Any collision restarts the level, not just one with the player.
+    /// Only the player's collision restarts the level.
     /// </summary>
     private void OnCollisionEnter2D(Collision2D collision)
     {
-        ReastartLevel();
+        if (collision.gameObject.tag == "Player")
+        {
+            ReastartLevel();
+        }
     }
 
     public void ReastartLevel()

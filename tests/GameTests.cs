@@ -55,7 +55,7 @@ public class GameTests
     [Theory]
     [InlineData("answer_true", "Ответ верный. Проходите дальше", 1)]
     [InlineData("answer_false", "Ответ неверный. Проходите дальше", 0)]
-    public void AnAnswerOpensTheWayAndOnlyARightOneScoresAPoint(string button, string answer, int points)
+    public void AnAnswerOpensTheWayAndOnlyARightOneScoresAPointOnce(string button, string answer, int points)
     {
         Start("LVL_1");
         Find(button).SendMessage("OnCollisionEnter2D", Engine.Collision(Find("trap")));
@@ -67,6 +67,9 @@ public class GameTests
         Assert.True(Find("door").activeSelf);
         Assert.Equal("active_button", Find(button).GetComponent<SpriteRenderer>().sprite.name);
         Assert.Equal(answer, Find("answer").GetComponent<TMP_Text>().text);
+        Assert.Equal(points, ScoreHolder.correctAnswersCount);
+
+        Run("touch " + button);
         Assert.Equal(points, ScoreHolder.correctAnswersCount);
     }
 
@@ -105,12 +108,15 @@ public class GameTests
     }
 
     [Fact]
-    public void TheSpikeReloadsTheLevelOnAnyCollision()
+    public void TheSpikeReloadsTheLevelOnlyWhenThePlayerHitsIt()
     {
         Start("LVL_6");
         Run("touch answer_true");
         Find("spike").SendMessage("OnCollisionEnter2D", Engine.Collision(Find("trap")));
         Run("wait 0.02");
+        Assert.True(Find("door").activeSelf);
+
+        Run("touch spike");
         Assert.Equal("LVL_6", Scene);
         Assert.False(Find("door").activeSelf);
     }
@@ -189,23 +195,28 @@ public class GameTests
     }
 
     [Fact]
-    public void TheLevelAdapterScalesEveryDescendantByTheSmallerRatio()
+    public void TheLevelAdapterScalesTheWholeLevelOnceByTheSmallerRatio()
     {
         Start("LVL_1");
         var level = Find("LVL_1").transform;
-        var before = Descendants(level).Select(t => (position: t.localPosition, scale: t.localScale)).ToList();
+        var before = Descendants(level).Select(t => (position: t.localPosition, scale: t.localScale, world: t.position)).ToList();
         Assert.Contains(Descendants(level), t => t.parent != level && t.localPosition.z != 0f);
 
         Run("screen 1280 1080", "touch spike");
-        var after = Descendants(Find("LVL_1").transform).ToList();
+        level = Find("LVL_1").transform;
+        var after = Descendants(level).ToList();
         Assert.Equal(before.Count, after.Count);
-        foreach (var ((position, scale), transform) in before.Zip(after))
+        foreach (var ((position, scale, world), transform) in before.Zip(after))
         {
-            Assert.Equal(scale.x * 2f / 3f, transform.localScale.x, 4);
-            Assert.Equal(scale.y * 2f / 3f, transform.localScale.y, 4);
-            Assert.Equal(position.x * 2f / 3f, transform.localPosition.x, 4);
-            Assert.Equal(position.y * 2f / 3f, transform.localPosition.y, 4);
+            // Nested objects follow their parent, so only the level's own children change.
+            float factor = transform.parent == level ? 2f / 3f : 1f;
+            Assert.Equal(scale.x * factor, transform.localScale.x, 4);
+            Assert.Equal(scale.y * factor, transform.localScale.y, 4);
+            Assert.Equal(position.x * factor, transform.localPosition.x, 4);
+            Assert.Equal(position.y * factor, transform.localPosition.y, 4);
             Assert.Equal(position.z, transform.localPosition.z);
+            Assert.Equal(world.x * 2f / 3f, transform.position.x, 4);
+            Assert.Equal(world.y * 2f / 3f, transform.position.y, 4);
         }
     }
 
