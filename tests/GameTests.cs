@@ -71,6 +71,8 @@ public class GameTests
 
         Run("touch " + button);
         Assert.Equal(points, ScoreHolder.correctAnswersCount);
+        Run("touch spike", "touch " + button);
+        Assert.Equal(points, ScoreHolder.correctAnswersCount);
     }
 
     [Fact]
@@ -105,6 +107,8 @@ public class GameTests
         Run("enter door");
         Assert.Equal("Menu", Scene);
         Assert.Equal(0, ScoreHolder.correctAnswersCount);
+        Run("click Play", "touch answer_true");
+        Assert.Equal(1, ScoreHolder.correctAnswersCount);
     }
 
     [Fact]
