@@ -18,13 +18,11 @@ public class Gun : MonoBehaviour
 
     void Update()
     {
+        if (Time.time >= shootreloaded)
         {
-            if (Time.time >= shootreloaded)
-            {
-                Shoot();
-                // Each later shot waits timereload seconds, 2 by default.
-                shootreloaded = Time.time + timereload;
-            }
+            Shoot();
+            // Each later shot waits timereload seconds, 2 by default.
+            shootreloaded = Time.time + timereload;
         }
     }
 
